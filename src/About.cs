@@ -3,7 +3,6 @@ using System.Text;
 using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Calbelia.Pen.LPLS;
 
 namespace Calbelia.Pen.Utils
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using Calbelia.Pen.LPLS;
 
 namespace Calbelia.Pen.Utils
 {

@@ -1,5 +1,3 @@
-using Calbelia.Pen.LPLS;
-
 namespace Calbelia.Pen.Utils
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Calbelia.Pen.LPLS;
 
 namespace Calbelia.Pen.Utils
 {

@@ -2,7 +2,6 @@ using System.Resources;
 using System.Text;
 
 using System.Windows.Forms;
-using Calbelia.Pen.LPLS;
 
 
 namespace Calbelia.Pen.Utils

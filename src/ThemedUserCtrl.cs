@@ -44,5 +44,28 @@ namespace Calbelia.Pen.Utils
 			if(!bUsingTheme)
 				base.OnPaintBackground(pevent);
 		}
+
+		/// <summary>
+		/// Hands the device context to the theme library, which draws the background of the clip
+		/// rectangle.
+		/// </summary>
+		private void ThemedUserCtrl_Paint(object sender, PaintEventArgs e)
+		{
+			bUsingTheme = false;
+			if(bUseTheme)
+			{
+				Rectangle clip = e.ClipRectangle;
+				IntPtr hdc = e.Graphics.GetHdc();
+				try
+				{
+					bUsingTheme = DrawBackground(hdc, Width, Height, clip.Left, clip.Top, clip.Right, clip.Bottom, false);
+				}
+				finally
+				{
+					e.Graphics.ReleaseHdc(hdc);
+				}
+				bFirstUse = false;
+			}
+		}
 	}//end ThemedUserCtrl class
 }
