@@ -64,6 +64,10 @@ namespace Calbelia.Pen.Utils
 				{
 					e.Graphics.ReleaseHdc(hdc);
 				}
+				// The base background was painted before the first theme paint, so that one is
+				// painted again without it, as every later one is.
+				if(bFirstUse && bUsingTheme)
+					Invalidate();
 				bFirstUse = false;
 			}
 		}
