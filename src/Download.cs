@@ -19,6 +19,8 @@ namespace Calbelia.Pen.Utils
 		public static bool StartDownload()
 		{
 			bool		bReturnValue	= false;
+			bool		bMutexOwned		= false;
+			Mutex		mutexDownloading	= null;
 			try
 			{
 				bool			bCreatedNew		= false;
@@ -30,10 +32,11 @@ namespace Calbelia.Pen.Utils
 					LplsLib.Pen Pen = (LplsLib.Pen)eEnumerator.Current;
 				
 					// Create or open a downloading mutex
-					Mutex mutexDownloading = new Mutex( false, SynchronizerConst.DOWNLOADING_MUTEX_NAME, out bCreatedNew );
+					mutexDownloading = new Mutex( false, SynchronizerConst.DOWNLOADING_MUTEX_NAME, out bCreatedNew );
 					// Test if a tentative of simultaneous downloading is occuring
 					if ( mutexDownloading.WaitOne( 500, false ) )
 					{
+						bMutexOwned = true;
 						// Test if a first determine if the pen is known
 
 						LPenListManager oPenListManager = new LPenListManager();
@@ -90,7 +93,19 @@ namespace Calbelia.Pen.Utils
 			}
 			catch
 			{
+				// The pen list may throw while the mutex is held
+				if ( bMutexOwned )
+				{
+					mutexDownloading.ReleaseMutex();
+				}
 				SetFocusValidationWindow();
+			}
+			finally
+			{
+				if ( mutexDownloading != null )
+				{
+					mutexDownloading.Close();
+				}
 			}
 
 			return bReturnValue;

@@ -48,14 +48,13 @@ namespace Calbelia.Pen.Utils
 		}
 
 		/// <summary>
-		/// With SelectedIndex at -1, which is what SetNoSelectedValue sets, the indexer throws
-		/// instead of returning 0.
+		/// With SelectedIndex at -1, which is what SetNoSelectedValue sets, this returns 0.
 		/// </summary>
 		public uint GetSelectedValue ()
 		{
 			uint Value = 0x00;
 			
-			if( null != m_Combobox )
+			if( null != m_Combobox && m_Combobox.SelectedIndex >= 0 )
 			{
 				LComboBoxItem Item = (LComboBoxItem) m_Combobox.Items[m_Combobox.SelectedIndex];
 				Value = Item.Value;

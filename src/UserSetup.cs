@@ -157,15 +157,16 @@ namespace Calbelia.Pen.Utils
         {
             // Folders need the attribute that makes the shell read desktop.ini; setting it is done
             // before the file is written.
-            dir.Attributes |=FileAttributes.Directory;
+            dir.Attributes |=FileAttributes.ReadOnly;
             
             String desktopPath = dir.FullName + "\\" + desktopIni ;
-            StreamWriter sw = File.CreateText(desktopPath);
-
-            FillContent();
-            sw.WriteLine(desktopContent);
-            sw.WriteLine(desktopId);
-            sw.Close();
+            using (StreamWriter sw = File.CreateText(desktopPath))
+            {
+                FillContent();
+                sw.WriteLine(desktopContent);
+                sw.WriteLine(desktopId);
+                sw.Close();
+            }
 
             FileInfo file = new FileInfo(desktopPath);
             file.Attributes = desktopINIAttributes;

@@ -78,18 +78,19 @@ namespace Calbelia.Pen.Utils.Tests
 		}
 
 		[Fact]
-		public void UnknownValueKeepsTheSelectionAndNoSelectionThrows()
+		public void UnknownValueKeepsTheSelectionAndNoSelectionGivesZero()
 		{
 			ComboBox box = new ComboBox();
 			LQualityHelper quality = new LQualityHelper(ref box);
 			quality.Fill(new uint[] { 0, 72 });
+			Assert.Equal(0u, quality.GetSelectedValue());
 			quality.SetSelectedValue(72);
 
 			quality.SetSelectedValue(300);
 			Assert.Equal(72u, quality.GetSelectedValue());
 
 			quality.SetNoSelectedValue();
-			Assert.ThrowsAny<ArgumentException>(() => quality.GetSelectedValue());
+			Assert.Equal(0u, quality.GetSelectedValue());
 		}
 	}
 }

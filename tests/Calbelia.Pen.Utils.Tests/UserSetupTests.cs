@@ -71,7 +71,11 @@ namespace Calbelia.Pen.Utils.Tests
 			UserSetup.Createdesktops(new DirectoryInfo(root), AppPath);
 
 			foreach (string dir in new[] { "", "a/", "a/b/", "c/" })
+			{
 				Assert.EndsWith(Marker + Environment.NewLine, File.ReadAllText(root + dir + "desktop.ini"));
+				// The shell reads desktop.ini only in a folder marked ReadOnly or System.
+				Assert.True(new DirectoryInfo(root + dir).Attributes.HasFlag(FileAttributes.ReadOnly));
+			}
 		}
 	}
 }
