@@ -23,13 +23,13 @@ namespace Calbelia.Pen.Utils
 
 				// Every element of the array gets an item, but a value with no case below gets an
 				// empty label.
-				foreach( uint Activity_ in Activities )
+				foreach( uint Activity in Activities )
 				{
 					// The cast does not validate anything, so unknown numbers still pass through
 					// with an empty label.
-					RuleConst.ActivityEnum ActivityEnum_ = (RuleConst.ActivityEnum) Activity_;
+					RuleConst.ActivityEnum ActivityValue = (RuleConst.ActivityEnum) Activity;
 					string Text = string.Empty;
-					switch( ActivityEnum_ )
+					switch( ActivityValue )
 					{
 						case RuleConst.ActivityEnum.None :
 						{
@@ -85,7 +85,7 @@ namespace Calbelia.Pen.Utils
 
 					// The stored value is the original uint, which is what SetSelectedValue and
 					// GetSelectedValue compare against.
-					LComboBoxItem Item = new LComboBoxItem ((uint)ActivityEnum_, Text);
+					LComboBoxItem Item = new LComboBoxItem ((uint)ActivityValue, Text);
 					m_Combobox.Items.Add(Item);
 				}// end for each
 			}// end if
