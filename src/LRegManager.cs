@@ -30,12 +30,6 @@ namespace Calbelia.Pen.Utils
 			System,
 		}
 
-		public struct RegValue
-		{
-			public int		dw;
-			public string	sz;
-		}
-
 		/// <summary>
 		/// A missing key or value gives an empty string; bCurrentUser reads the product's key
 		/// under HKEY_CURRENT_USER instead.

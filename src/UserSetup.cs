@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Calbelia.Pen.Utils;
 
 
 namespace Calbelia.Pen.Utils
@@ -34,13 +33,9 @@ namespace Calbelia.Pen.Utils
         // Just get registry values for static class execution
         static private void GetRegVar()
         {
-            LRegManager.RegValue resValue = new LRegManager.RegValue();
-            resValue.dw = 0; resValue.sz = "";
-
-            bool sz = false;
-            LRegManager.GetValue(LRegManager.RegEnum.Path,                  out sPath, sz);
-            LRegManager.GetValue(LRegManager.RegEnum.MyPenDocumentsPath,    out sMyPenDocPath, sz);
-			LRegManager.GetValue(LRegManager.RegEnum.Culture,               out sCulture, sz);
+            LRegManager.GetValue(LRegManager.RegEnum.Path,                  out sPath, false);
+            LRegManager.GetValue(LRegManager.RegEnum.MyPenDocumentsPath,    out sMyPenDocPath, false);
+			LRegManager.GetValue(LRegManager.RegEnum.Culture,               out sCulture, false);
 		}
 
         // called at Initialize in order to clean up multi-user rights
