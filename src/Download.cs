@@ -177,7 +177,7 @@ namespace Calbelia.Pen.Utils
 					foreach ( Process tmpProcess in Processes )
 					{
 						// make sure that the handle is valid
-						if ( tmpProcess.MainWindowHandle != (IntPtr) 0 )
+						if ( tmpProcess.MainWindowHandle != IntPtr.Zero )
 						{
 							// we found our process
 							MyProcess = tmpProcess;
@@ -187,7 +187,7 @@ namespace Calbelia.Pen.Utils
 			
 					if ( MyProcess != null )
 					{
-						Win32.PostMessage( MyProcess.MainWindowHandle, (int) Win32.Message.WM_SHOWME, (IntPtr) 0, (IntPtr) 0 );
+						Win32.PostMessage( MyProcess.MainWindowHandle, (int) Win32.Message.WM_SHOWME, IntPtr.Zero, IntPtr.Zero );
 					}
 				}
 			}
